@@ -119,7 +119,7 @@ namespace CyviRel.Client.MFDashboardItf
 		/// <summary>
 		/// The values travel as a SAFEARRAY of BSTR, so one parameter can carry several values.
 		/// </summary>
-		[MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = System.Runtime.InteropServices.VarEnum.VT_BSTR)]
+		[MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_BSTR)]
 		public string[] valueStrings;
 	};
 
